@@ -1,0 +1,19 @@
+using System.Configuration;
+using System.Runtime.CompilerServices;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+namespace Altetro.Properties
+{
+	[GeneratedCode("Microsoft.VisualStudio.Editors.SettingsDesigner.SettingsSingleFileGenerator", "10.0.0.0")]
+	internal sealed class Settings : ApplicationSettingsBase
+	{
+		private static Settings defaultInstance = (Settings)SettingsBase.Synchronized(new Settings());
+		public static Settings Default
+		{
+			get
+			{
+				return Settings.defaultInstance;
+			}
+		}
+	}
+}
