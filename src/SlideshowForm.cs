@@ -87,7 +87,7 @@ public sealed class SlideshowForm : Form
                     | System.Windows.Forms.AnchorStyles.Right)));
         this.pictMain.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
         this.pictMain.Location = new System.Drawing.Point(0, 45);
-        this.pictMain.Name = StringDecoder.Decode(-1383528892);
+        this.pictMain.Name = StringDecoder.GetString(-1383528892);
         this.pictMain.Size = new System.Drawing.Size(1029, 655);
         this.pictMain.SizeMode = System.Windows.Forms.PictureBoxSizeMode.StretchImage;
         this.pictMain.TabIndex = 2;
@@ -100,7 +100,7 @@ public sealed class SlideshowForm : Form
         this.tPositionText.Location = new System.Drawing.Point(10, 711);
         this.tPositionText.MaxLength = 200;
         this.tPositionText.Multiline = true;
-        this.tPositionText.Name = StringDecoder.Decode(-1383530360);
+        this.tPositionText.Name = StringDecoder.GetString(-1383530360);
         this.tPositionText.Size = new System.Drawing.Size(662, 24);
         this.tPositionText.TabIndex = 3;
         // 
@@ -108,10 +108,10 @@ public sealed class SlideshowForm : Form
         // 
         this.cmbFf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
         this.cmbFf.Location = new System.Drawing.Point(909, 711);
-        this.cmbFf.Name = StringDecoder.Decode(-1383530347);
+        this.cmbFf.Name = StringDecoder.GetString(-1383530347);
         this.cmbFf.Size = new System.Drawing.Size(75, 23);
         this.cmbFf.TabIndex = 6;
-        this.cmbFf.Text = StringDecoder.Decode(-1383530265);
+        this.cmbFf.Text = StringDecoder.GetString(-1383530265);
         this.cmbFf.UseVisualStyleBackColor = true;
         this.cmbFf.Click += new System.EventHandler(this.cmbFf_Click);
         // 
@@ -126,9 +126,9 @@ public sealed class SlideshowForm : Form
         this.pnlAuswahl.Controls.Add(this.lblSlideTime);
         this.pnlAuswahl.Controls.Add(this.lblDl);
         this.pnlAuswahl.Controls.Add(this.lblTm);
-        this.pnlAuswahl.Font = new System.Drawing.Font(StringDecoder.Decode(-1383528456), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
+        this.pnlAuswahl.Font = new System.Drawing.Font(StringDecoder.GetString(-1383528456), 12F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(238)));
         this.pnlAuswahl.Location = new System.Drawing.Point(0, 1);
-        this.pnlAuswahl.Name = StringDecoder.Decode(-1383527755);
+        this.pnlAuswahl.Name = StringDecoder.GetString(-1383527755);
         this.pnlAuswahl.Size = new System.Drawing.Size(1029, 41);
         this.pnlAuswahl.TabIndex = 7;
         this.pnlAuswahl.Leave += new System.EventHandler(this.cmbTm_AfterCategorySelected);
@@ -138,7 +138,7 @@ public sealed class SlideshowForm : Form
         this.cmbDl.Anchor = System.Windows.Forms.AnchorStyles.Right;
         this.cmbDl.FormattingEnabled = true;
         this.cmbDl.Location = new System.Drawing.Point(509, 6);
-        this.cmbDl.Name = StringDecoder.Decode(-1383528917);
+        this.cmbDl.Name = StringDecoder.GetString(-1383528917);
         this.cmbDl.Size = new System.Drawing.Size(121, 27);
         this.cmbDl.TabIndex = 12;
         // 
@@ -148,7 +148,7 @@ public sealed class SlideshowForm : Form
         this.cmbTm.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
         this.cmbTm.FormattingEnabled = true;
         this.cmbTm.Location = new System.Drawing.Point(162, 7);
-        this.cmbTm.Name = StringDecoder.Decode(-1383530191);
+        this.cmbTm.Name = StringDecoder.GetString(-1383530191);
         this.cmbTm.Size = new System.Drawing.Size(121, 27);
         this.cmbTm.TabIndex = 11;
         this.cmbTm.SelectedIndexChanged += new System.EventHandler(this.cmbTm_SelectedIndexChanged);
@@ -158,39 +158,39 @@ public sealed class SlideshowForm : Form
         this.tbSlideTime.SetMask("9999999999");
         this.tbSlideTime.Location = new System.Drawing.Point(858, 7);
         this.tbSlideTime.MaxLength = 10;
-        this.tbSlideTime.Name = StringDecoder.Decode(-1383527807);
+        this.tbSlideTime.Name = StringDecoder.GetString(-1383527807);
         this.tbSlideTime.Size = new System.Drawing.Size(61, 26);
         this.tbSlideTime.TabIndex = 7;
-        this.tbSlideTime.Text = StringDecoder.Decode(-1383529666);
+        this.tbSlideTime.Text = StringDecoder.GetString(-1383529666);
         this.tbSlideTime.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
         this.tbSlideTime.SetDigits(2);
         // 
         // lblSlideTime
         // 
         this.lblSlideTime.Location = new System.Drawing.Point(695, 8);
-        this.lblSlideTime.Name = StringDecoder.Decode(-1383527796);
+        this.lblSlideTime.Name = StringDecoder.GetString(-1383527796);
         this.lblSlideTime.RightToLeft = System.Windows.Forms.RightToLeft.No;
         this.lblSlideTime.Size = new System.Drawing.Size(161, 24);
         this.lblSlideTime.TabIndex = 6;
-        this.lblSlideTime.Text = StringDecoder.Decode(-1383527777);
+        this.lblSlideTime.Text = StringDecoder.GetString(-1383527777);
         this.lblSlideTime.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         // 
         // lblDl
         // 
         this.lblDl.Location = new System.Drawing.Point(428, 8);
-        this.lblDl.Name = StringDecoder.Decode(-1383530256);
+        this.lblDl.Name = StringDecoder.GetString(-1383530256);
         this.lblDl.Size = new System.Drawing.Size(80, 23);
         this.lblDl.TabIndex = 1;
-        this.lblDl.Text = StringDecoder.Decode(-1383527726);
+        this.lblDl.Text = StringDecoder.GetString(-1383527726);
         this.lblDl.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         // 
         // lblTm
         // 
         this.lblTm.Location = new System.Drawing.Point(112, 8);
-        this.lblTm.Name = StringDecoder.Decode(-1383530278);
+        this.lblTm.Name = StringDecoder.GetString(-1383530278);
         this.lblTm.Size = new System.Drawing.Size(47, 23);
         this.lblTm.TabIndex = 0;
-        this.lblTm.Text = StringDecoder.Decode(-1383530203);
+        this.lblTm.Text = StringDecoder.GetString(-1383530203);
         this.lblTm.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
         // 
         // tmrFotoablauf
@@ -202,10 +202,10 @@ public sealed class SlideshowForm : Form
         // 
         this.btnPrevious.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
         this.btnPrevious.Location = new System.Drawing.Point(693, 711);
-        this.btnPrevious.Name = StringDecoder.Decode(-1383527647);
+        this.btnPrevious.Name = StringDecoder.GetString(-1383527647);
         this.btnPrevious.Size = new System.Drawing.Size(75, 23);
         this.btnPrevious.TabIndex = 8;
-        this.btnPrevious.Text = StringDecoder.Decode(-1383527635);
+        this.btnPrevious.Text = StringDecoder.GetString(-1383527635);
         this.btnPrevious.UseVisualStyleBackColor = true;
         this.btnPrevious.Click += new System.EventHandler(this.btnPrevious_Click);
         // 
@@ -231,8 +231,8 @@ public sealed class SlideshowForm : Form
         this.Controls.Add(this.cmbFf);
         this.Controls.Add(this.tPositionText);
         this.Controls.Add(this.pictMain);
-        this.Name = StringDecoder.Decode(-1383527619);
-        this.Text = StringDecoder.Decode(-1383529171);
+        this.Name = StringDecoder.GetString(-1383527619);
+        this.Text = StringDecoder.GetString(-1383529171);
         this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
         this.Load += new System.EventHandler(this.Form1_Load);
         ((System.ComponentModel.ISupportInitialize)(this.pictMain)).EndInit();
@@ -257,10 +257,10 @@ public sealed class SlideshowForm : Form
     private void Form1_Load(object sender, EventArgs e)
     {
         // Set view
-        this.rcdView = this.parentForm.tRecordView;
+        this.rcdView = this.parentForm.FileView;
 
-        this.inhView = new DataView(this.parentForm.tInhaltsverzeichnis);
-        this.katView = new DataView(this.parentForm.tKategorien);
+        this.inhView = new DataView(this.parentForm.SummaryTable);
+        this.katView = new DataView(this.parentForm.DetailTable);
 
         // Get binding manager
         this.bindingManager = this.BindingContext[this.rcdView];
@@ -279,7 +279,7 @@ public sealed class SlideshowForm : Form
         cmbTm.SelectedIndex = 0;
 
         // Textfeld Kategorie
-        this.katView.RowFilter = StringDecoder.Decode(-1383529011);
+        this.katView.RowFilter = StringDecoder.GetString(-1383529011);
         cmbDl.DataSource = this.katView;
         cmbDl.ValueMember = "nr";
         cmbDl.DisplayMember = "bezeichnung";
@@ -301,12 +301,12 @@ public sealed class SlideshowForm : Form
         System.Data.DataRowView rcd = this.rcdView[this.bindingManager.Position];
 
         // Get pict path
-        string imagesDir = rcd["themenbereich"].ToString().Replace("themenbereich", this.parentForm.imagesDir);
+        string imagesDir = rcd["themenbereich"].ToString().Replace("themenbereich", this.parentForm.SelectedFolder);
 
         System.String filePath = imagesDir + "\\" + rcd["pict_pfad"].ToString();
         //+ Load and display the selected image
         Double slideDelay = System.Convert.ToDouble(rcd["slideTime"]);
-        PageCatalog.ShowPicture(filePath, pictMain, slideDelay);
+        PageCatalog.ShowScaledImage(filePath, pictMain, slideDelay);
     }
 
     //+ Leaving the selection panel starts the slideshow
