@@ -29,6 +29,20 @@ public sealed partial class AlertForm : Form
 
     #endregion
 
+    #region Anzeige
+
+    //+ Shows the message modally and returns the result of the button that closed the dialog
+    public static DialogResult Show(string text)
+    {
+        using (AlertForm alert = new AlertForm())
+        {
+            alert.label1.Text = text;
+            return alert.ShowDialog();
+        }
+    }
+
+    #endregion
+
     #region Felder
 
     private System.ComponentModel.Container components;

@@ -33,7 +33,7 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         } 
         catch
         {
-            AlertForm.cb(StringDecoder.GetString(-1383527650));
+            AlertForm.Show(StringDecoder.GetString(-1383527650));
         }
         pathLabel.Text = CurrentFilePath;
     }
@@ -54,7 +54,7 @@ public sealed class PageCatalog : System.Windows.Forms.Form
             Database.Clear();
             ReadCatalog(CurrentFilePath);
             pathLabel.Text = CurrentFilePath;
-            AlertForm.cb(StringDecoder.GetString(-1383527602));
+            AlertForm.Show(StringDecoder.GetString(-1383527602));
             return;
         }
         // The tree nodes are only a by-product. BuildTree's real output is the rows added through
@@ -127,7 +127,7 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         CurrentFilePath = SelectedFolder + StringDecoder.GetString(-1383529832) + folderName + StringDecoder.GetString(-1383527661);
         // Update never creates a catalogue; a missing file is only reported.
         if (! System.IO.File.Exists(CurrentFilePath)) {
-            AlertForm.cb(StringDecoder.GetString(-1383527486));
+            AlertForm.Show(StringDecoder.GetString(-1383527486));
             return;
         }
         Database.Clear();
