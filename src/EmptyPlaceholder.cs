@@ -1,0 +1,18 @@
+/// <summary>
+/// Builds the path of a folder's catalogue.
+/// </summary>
+internal static class EmptyPlaceholder
+{
+    /// <summary>
+    /// The catalogue lies inside the folder and is named after the folder's last segment, as Create
+    /// and Update build it. A null or empty folder gives an empty path.
+    /// </summary>
+    internal static string ce(string folder, string suffix)
+    {
+        if (string.IsNullOrEmpty(folder)) {
+            return string.Empty;
+        }
+        string separator = StringDecoder.GetString(-1383529832);
+        return folder + separator + folder.Substring(folder.LastIndexOf(separator) + 1) + suffix;
+    }
+}
