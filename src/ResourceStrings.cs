@@ -10,4 +10,21 @@ internal sealed class ResourceStrings {
     private static CultureInfo resourceCulture;
     internal ResourceStrings() {
     }
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    internal static ResourceManager ResourceManager {
+        get {
+            if (object.ReferenceEquals(resourceMan, null)) {
+                ResourceManager temp = new ResourceManager("Altetro.ResourceStrings", typeof(ResourceStrings).Assembly);
+                resourceMan = temp;
+            }
+            return resourceMan;
+        }
+    }
+    /// <summary>
+    /// The background picture of the main window.
+    /// </summary>
+    internal static System.Drawing.Bitmap fa() {
+        object obj = ResourceManager.GetObject("fa", resourceCulture);
+        return ((System.Drawing.Bitmap)(obj));
+    }
 }
