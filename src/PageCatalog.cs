@@ -58,7 +58,9 @@ public sealed class PageCatalog : System.Windows.Forms.Form
             return;
         }
         // The tree nodes are only a by-product. BuildTree's real output is the rows added through
-        // FileView, which WriteXml then saves.
+        // FileView, which WriteXml then saves. Cleared first, as in Open and Update, so rows of a
+        // catalogue loaded before are not saved into the new one.
+        Database.Clear();
         System.Windows.Forms.TreeNode rootNode = new System.Windows.Forms.TreeNode(SelectedFolder);
         this.BuildTree(SelectedFolder, rootNode);
         Database.WriteXml(CurrentFilePath);
