@@ -235,6 +235,7 @@ public sealed class SlideshowForm : Form
         this.Text = StringDecoder.GetString(-1383529171);
         this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
         this.Load += new System.EventHandler(this.Form1_Load);
+        this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SlideshowForm_FormClosed);
         ((System.ComponentModel.ISupportInitialize)(this.pictMain)).EndInit();
         this.pnlAuswahl.ResumeLayout(false);
         this.pnlAuswahl.PerformLayout();
@@ -275,16 +276,22 @@ public sealed class SlideshowForm : Form
         cmbTm.DataSource = this.inhView;
         cmbTm.ValueMember = "nr";
         cmbTm.DisplayMember = "bezeichnung";
-        // Ersten Eintrag setzen
-        cmbTm.SelectedIndex = 0;
+        // Ersten Eintrag setzen, if there is one: index 0 of an empty list throws
+        if (this.inhView.Count > 0)
+        {
+            cmbTm.SelectedIndex = 0;
+        }
 
         // Textfeld Kategorie
         this.katView.RowFilter = StringDecoder.GetString(-1383529011);
         cmbDl.DataSource = this.katView;
         cmbDl.ValueMember = "nr";
         cmbDl.DisplayMember = "bezeichnung";
-        // Ersten Eintrag setzen
-        cmbDl.SelectedIndex = 0;
+        // Ersten Eintrag setzen, if there is one: index 0 of an empty list throws
+        if (this.katView.Count > 0)
+        {
+            cmbDl.SelectedIndex = 0;
+        }
     }
 
     //+ New position
@@ -318,16 +325,24 @@ public sealed class SlideshowForm : Form
             return;
         }
 
-        // Both lookups use SelectedIndex directly, so an empty combo (index -1) throws here; the
-        // filter values are the "nr" keys of the chosen theme and category rows.
+        // An empty combo, or text typed into the category box, gives index -1: no slideshow then.
+        if (this.cmbTm.SelectedIndex < 0 || this.cmbDl.SelectedIndex < 0)
+        {
+            return;
+        }
+
+        // The filter values are the "nr" keys of the chosen theme and category rows.
         String filterTm = this.inhView[this.cmbTm.SelectedIndex]["nr"].ToString();
         String filterDl = this.katView[this.cmbDl.SelectedIndex]["nr"].ToString();
 
         //- Filter recordview
         this.rcdView.RowFilter = "!themenbereich = " + filterTm + " and !kategorie = " + filterDl;
+        // The filter may leave the position at 0 and raise no position change, so the first
+        // picture is shown here.
+        this.showIndex(this, EventArgs.Empty);
 
-        // Set timer interval and start timer
-        tmrFotoablauf.Interval = this.tbSlideTime.getValQt() * 1000;
+        // Set timer interval and start timer; 0 seconds counts as 1, as the timer needs more than 0
+        tmrFotoablauf.Interval = Math.Max(1, this.tbSlideTime.getValQt()) * 1000;
         tmrFotoablauf.Start();
     }
 
@@ -376,6 +391,15 @@ public sealed class SlideshowForm : Form
         // or the catalog would keep showing only this selection.
         this.rcdView.RowFilter = String.Empty;
         this.Close();
+    }
+
+    //* Schließen auf jedem Weg, auch über die Titelleiste oder Alt+F4
+    private void SlideshowForm_FormClosed(object sender, FormClosedEventArgs e)
+    {
+        // ShowDialog only hides the form, so its timer would go on ticking.
+        this.tmrFotoablauf.Stop();
+        // The record view is shared with the catalog form, so its filter is cleared on any close.
+        this.rcdView.RowFilter = String.Empty;
     }
 
     //* Kategorien nach dem gewählten Thema filtern

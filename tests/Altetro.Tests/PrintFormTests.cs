@@ -12,7 +12,7 @@ using Xunit;
 
 public class PrintFormTests
 {
-    private static DataTable Table(string[] columns, params object[][] rows)
+    internal static DataTable Table(string[] columns, params object[][] rows)
     {
         DataTable table = new DataTable();
         foreach (string column in columns)
