@@ -17,10 +17,10 @@ public sealed class HelpTooltip : System.Windows.Forms.ToolTip
         // Ein Standart-ToolTip wurde erstellt
         // ToolTips können auftauchen, wenn die Steuerelemente "visible"  und "enabled" gesetzt sind.
         this.UseAnimation = true;
-        // Balloons stay six seconds and appear almost at once; setting AutomaticDelay afterwards
-        // also recomputes the other delays from its value.
-        this.AutoPopDelay = 6000;
+        // Balloons stay six seconds and appear almost at once. Setting AutomaticDelay also
+        // recomputes the other delays from its value, so it comes first.
         this.AutomaticDelay = 6000;
+        this.AutoPopDelay = 6000;
         // These two lines come after AutomaticDelay so that the short delays are not overwritten
         // by it.
         this.InitialDelay = 10;
@@ -41,8 +41,8 @@ public sealed class HelpTooltip : System.Windows.Forms.ToolTip
         this.UseAnimation = true;
         // Same settings as the parameterless constructor; the container disposes the tooltip
         // together with its form.
-        this.AutoPopDelay = 6000;
         this.AutomaticDelay = 6000;
+        this.AutoPopDelay = 6000;
         this.InitialDelay = 10;
         this.ReshowDelay = 10;
         this.IsBalloon = true;
