@@ -306,12 +306,16 @@ public sealed class PageCatalog : System.Windows.Forms.Form
     /// <summary>
     /// Shows the image file in pictureBox, shrunk to fit with its aspect ratio kept and never
     /// enlarged. Every exception is swallowed; since the box is cleared first, a failure leaves it
-    /// empty.
+    /// empty. The bitmap shown before is disposed.
     /// </summary>
     public static void ShowScaledImage(string path, System.Windows.Forms.PictureBox pictureBox, double adjustment) {
         try
         {
+            System.Drawing.Image previous = pictureBox.Image;
             pictureBox.Image = (System.Drawing.Image) null;
+            if (previous != null) {
+                previous.Dispose();
+            }
             pictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             if (System.IO.File.Exists(path)) {
                 System.Drawing.Bitmap original = (System.Drawing.Bitmap) (object) System.Drawing.Image.FromFile(path);
