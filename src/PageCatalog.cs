@@ -21,7 +21,7 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         }
         // If the dialog is cancelled, SelectedFolder keeps its earlier value, so the path is
         // rebuilt from the last chosen folder, or from null on first use.
-        CurrentFilePath = EmptyPlaceholder.ce(SelectedFolder, StringDecoder.GetString(-1383527661));
+        CurrentFilePath = CatalogPath.ForFolder(SelectedFolder, StringDecoder.GetString(-1383527661));
         // Cleared first so rows from a previously loaded catalogue are not merged with the newly
         // read ones.
         Database.Clear();
@@ -294,7 +294,7 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         this.InitializeData();
         // Computed with a null folder at start-up and loaded only if non-empty. Unlike
         // OnOpenClick, a read failure here is not caught, and the form is not built.
-        CurrentFilePath = EmptyPlaceholder.ce((string) null, StringDecoder.GetString(-1383527661));
+        CurrentFilePath = CatalogPath.ForFolder((string) null, StringDecoder.GetString(-1383527661));
         if (CurrentFilePath != string.Empty) {
             Database.Clear();
             ReadCatalog(CurrentFilePath);
@@ -319,9 +319,9 @@ public sealed class PageCatalog : System.Windows.Forms.Form
             pictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             if (System.IO.File.Exists(path)) {
                 System.Drawing.Bitmap original = (System.Drawing.Bitmap) (object) System.Drawing.Image.FromFile(path);
-                // Only a positive adjustment passes the image through ReservedPlaceholder.cd.
+                // Only a positive adjustment passes the image through GammaCorrection.Apply.
                 if (adjustment > 0) {
-                    original = ReservedPlaceholder.cd((System.Drawing.Image) original, adjustment);
+                    original = GammaCorrection.Apply((System.Drawing.Image) original, adjustment);
                 }
                 System.Drawing.Bitmap display;
                 System.Drawing.Graphics graphics;

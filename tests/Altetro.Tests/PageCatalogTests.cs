@@ -76,7 +76,7 @@ public class PageCatalogTests : IDisposable
     [Fact]
     public void CatalogPathOfNoFolderIsEmpty()
     {
-        Assert.Equal(string.Empty, EmptyPlaceholder.ce(null, ".xml"));
+        Assert.Equal(string.Empty, CatalogPath.ForFolder(null, ".xml"));
     }
 
     [Fact]

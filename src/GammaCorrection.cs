@@ -1,13 +1,13 @@
 /// <summary>
 /// Applies the picture adjustment that ShowScaledImage asks for.
 /// </summary>
-internal static class ReservedPlaceholder
+internal static class GammaCorrection
 {
     /// <summary>
     /// Returns a new bitmap of image drawn with adjustment as gamma correction (1 leaves it as it
     /// is) and disposes image, which releases the lock Image.FromFile keeps on its file.
     /// </summary>
-    internal static System.Drawing.Bitmap cd(System.Drawing.Image image, double adjustment)
+    internal static System.Drawing.Bitmap Apply(System.Drawing.Image image, double adjustment)
     {
         System.Drawing.Bitmap adjusted = new System.Drawing.Bitmap(image.Width, image.Height);
         adjusted.SetResolution(image.HorizontalResolution, image.VerticalResolution);
