@@ -287,7 +287,7 @@ public sealed class PageCatalog : System.Windows.Forms.Form
     }
     private void OnPrintClick(object sender, System.EventArgs e)
     {
-        PrintForm.bd(this);
+        PrintForm.ShowForCatalog(this);
     }
     public PageCatalog()
     {

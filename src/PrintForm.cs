@@ -103,7 +103,7 @@ public sealed partial class PrintForm : Form
 		base.Dispose(disposing);
 	}
 
-	public static DialogResult bd(PageCatalog catalog)
+	public static DialogResult ShowForCatalog(PageCatalog catalog)
 	{
 		PrintForm instance = new PrintForm();
 		// The catalogue must be set before ShowDialog, because Load reads its views and image folder.

@@ -88,7 +88,7 @@ public class PrintFormTests
         };
         timer.Start();
 
-        PrintForm.bd(catalog);
+        PrintForm.ShowForCatalog(catalog);
         Directory.Delete(folder, true);
 
         Func<Color, bool> dark = color => color.R < 128 && color.G < 128 && color.B < 128;
