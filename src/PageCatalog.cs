@@ -455,7 +455,7 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         folderBrowserDialog.RootFolder = System.Environment.SpecialFolder.MyComputer;
         folderBrowserDialog.ShowNewFolderButton = false;
         backgroundPanel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-        backgroundPanel.BackgroundImage = (System.Drawing.Image) ResourceStrings.fa();
+        backgroundPanel.BackgroundImage = (System.Drawing.Image) ResourceStrings.Background();
         backgroundPanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
         backgroundPanel.Controls.Add((System.Windows.Forms.Control) footerLabel);
         backgroundPanel.Controls.Add((System.Windows.Forms.Control) pathLabel);

@@ -23,8 +23,8 @@ internal sealed class ResourceStrings {
     /// <summary>
     /// The background picture of the main window.
     /// </summary>
-    internal static System.Drawing.Bitmap fa() {
-        object obj = ResourceManager.GetObject("fa", resourceCulture);
+    internal static System.Drawing.Bitmap Background() {
+        object obj = ResourceManager.GetObject("Background", resourceCulture);
         return ((System.Drawing.Bitmap)(obj));
     }
 }

@@ -82,6 +82,6 @@ public class PageCatalogTests : IDisposable
     [Fact]
     public void BackgroundImageIsEmbedded()
     {
-        Assert.NotNull(ResourceStrings.fa());
+        Assert.NotNull(ResourceStrings.Background());
     }
 }
