@@ -21,7 +21,7 @@ public sealed class SlideshowForm : Form
 
     private PictureBox pictMain;
     private TextBox tPositionText;
-    private Button cmbFf;
+    private Button btnClose;
     private Panel pnlAuswahl;
     private Label lblDl;
     private Label lblTm;
@@ -65,7 +65,7 @@ public sealed class SlideshowForm : Form
         this.components = new System.ComponentModel.Container();
         this.pictMain = new System.Windows.Forms.PictureBox();
         this.tPositionText = new System.Windows.Forms.TextBox();
-        this.cmbFf = new System.Windows.Forms.Button();
+        this.btnClose = new System.Windows.Forms.Button();
         this.pnlAuswahl = new System.Windows.Forms.Panel();
         this.cmbDl = new System.Windows.Forms.ComboBox();
         this.cmbTm = new System.Windows.Forms.ComboBox();
@@ -104,16 +104,16 @@ public sealed class SlideshowForm : Form
         this.tPositionText.Size = new System.Drawing.Size(662, 24);
         this.tPositionText.TabIndex = 3;
         // 
-        // cmbFf
+        // btnClose
         // 
-        this.cmbFf.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
-        this.cmbFf.Location = new System.Drawing.Point(909, 711);
-        this.cmbFf.Name = StringDecoder.GetString(-1383530347);
-        this.cmbFf.Size = new System.Drawing.Size(75, 23);
-        this.cmbFf.TabIndex = 6;
-        this.cmbFf.Text = StringDecoder.GetString(-1383530265);
-        this.cmbFf.UseVisualStyleBackColor = true;
-        this.cmbFf.Click += new System.EventHandler(this.cmbFf_Click);
+        this.btnClose.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Right)));
+        this.btnClose.Location = new System.Drawing.Point(909, 711);
+        this.btnClose.Name = StringDecoder.GetString(-1383530347);
+        this.btnClose.Size = new System.Drawing.Size(75, 23);
+        this.btnClose.TabIndex = 6;
+        this.btnClose.Text = StringDecoder.GetString(-1383530265);
+        this.btnClose.UseVisualStyleBackColor = true;
+        this.btnClose.Click += new System.EventHandler(this.btnClose_Click);
         // 
         // pnlAuswahl
         // 
@@ -228,13 +228,13 @@ public sealed class SlideshowForm : Form
         this.Controls.Add(this.btnPause);
         this.Controls.Add(this.btnPrevious);
         this.Controls.Add(this.pnlAuswahl);
-        this.Controls.Add(this.cmbFf);
+        this.Controls.Add(this.btnClose);
         this.Controls.Add(this.tPositionText);
         this.Controls.Add(this.pictMain);
         this.Name = StringDecoder.GetString(-1383527619);
         this.Text = StringDecoder.GetString(-1383529171);
         this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
-        this.Load += new System.EventHandler(this.Form1_Load);
+        this.Load += new System.EventHandler(this.SlideshowForm_Load);
         this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.SlideshowForm_FormClosed);
         ((System.ComponentModel.ISupportInitialize)(this.pictMain)).EndInit();
         this.pnlAuswahl.ResumeLayout(false);
@@ -255,7 +255,7 @@ public sealed class SlideshowForm : Form
     }
 
     //* Form initialization
-    private void Form1_Load(object sender, EventArgs e)
+    private void SlideshowForm_Load(object sender, EventArgs e)
     {
         // Set view
         this.rcdView = this.parentForm.FileView;
@@ -320,7 +320,7 @@ public sealed class SlideshowForm : Form
     private void cmbTm_AfterCategorySelected(object sender, EventArgs e)
     {
         // Focus moved to the close button = no slideshow
-        if (this.cmbFf.Focused)
+        if (this.btnClose.Focused)
         {
             return;
         }
@@ -385,7 +385,7 @@ public sealed class SlideshowForm : Form
         this.tmrFotoablauf.Start();
     }
     //* Abbruch
-    private void cmbFf_Click(object sender, EventArgs e)
+    private void btnClose_Click(object sender, EventArgs e)
     {
         // The record view is shared with the catalog form, so the filter is cleared before closing
         // or the catalog would keep showing only this selection.

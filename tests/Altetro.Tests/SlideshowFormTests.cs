@@ -62,7 +62,7 @@ public class SlideshowFormTests
         SetField(form, "pictMain", pictMain);
         SetField(form, "cmbTm", cmbTm);
         SetField(form, "cmbDl", cmbDl);
-        SetField(form, "cmbFf", new Button());
+        SetField(form, "btnClose", new Button());
         SetField(form, "tbSlideTime", tbSlideTime);
         SetField(form, "tmrFotoablauf", timer);
 
