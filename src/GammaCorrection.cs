@@ -12,7 +12,7 @@ internal static class GammaCorrection
         System.Drawing.Bitmap adjusted = new System.Drawing.Bitmap(image.Width, image.Height);
         adjusted.SetResolution(image.HorizontalResolution, image.VerticalResolution);
         using (System.Drawing.Imaging.ImageAttributes attributes = new System.Drawing.Imaging.ImageAttributes())
-        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image) adjusted)) {
+        using (System.Drawing.Graphics graphics = System.Drawing.Graphics.FromImage(adjusted)) {
             attributes.SetGamma((float) adjustment);
             graphics.DrawImage(image, new System.Drawing.Rectangle(0, 0, image.Width, image.Height), 0, 0, image.Width, image.Height, System.Drawing.GraphicsUnit.Pixel, attributes);
         }

@@ -98,8 +98,8 @@ public sealed class PageCatalog : System.Windows.Forms.Form
                 // duplicates skipped. They are matched by name alone, so equal names in different
                 // folders count as one entry.
                 if (FileView.Sort == StringDecoder.GetString(-1383529760)) {
-                    foundIndex = FileView.Find((object) fileName);
-                    if (foundIndex > (-1)) {
+                    foundIndex = FileView.Find(fileName);
+                    if (foundIndex > -1) {
                         continue; 
                     }
                 }
@@ -107,10 +107,10 @@ public sealed class PageCatalog : System.Windows.Forms.Form
                 // not set here take the defaults from ConfigureColumns.
                 row = FileView.AddNew();
                 row.BeginEdit();
-                row[StringDecoder.GetString(-1383529760)] = (object) fileName;
-                row[StringDecoder.GetString(-1383529850)] = (object) file.DirectoryName.Trim();
+                row[StringDecoder.GetString(-1383529760)] = fileName;
+                row[StringDecoder.GetString(-1383529850)] = file.DirectoryName.Trim();
                 // The creation time is recorded, not the last-write time.
-                row[StringDecoder.GetString(-1383527434)] = (object) file.CreationTime;
+                row[StringDecoder.GetString(-1383527434)] = file.CreationTime;
                 row.EndEdit();
             }
         }
@@ -166,7 +166,6 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         // All three tables share one DataSet, so WriteXml and ReadXml save and load them together.
         Database = new System.Data.DataSet(StringDecoder.GetString(-1383529973));
         FileTable = new System.Data.DataTable(StringDecoder.GetString(-1383528388));
-        string[] columns;
         string[] fileColumns = new string[7];
         fileColumns[0] = StringDecoder.GetString(-1383528439);
         fileColumns[1] = StringDecoder.GetString(-1383528343);
@@ -175,8 +174,7 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         fileColumns[4] = StringDecoder.GetString(-1383528310);
         fileColumns[5] = StringDecoder.GetString(-1383528223);
         fileColumns[6] = StringDecoder.GetString(-1383528204);
-        columns = fileColumns;
-        PageCatalog.ConfigureColumns(FileTable, columns);
+        PageCatalog.ConfigureColumns(FileTable, fileColumns);
         Database.Tables.Add(FileTable);
         FileView = new System.Data.DataView(FileTable);
         FileView.Sort = StringDecoder.GetString(-1383527434);
@@ -184,16 +182,14 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         string[] summaryColumns = new string[2];
         summaryColumns[0] = StringDecoder.GetString(-1383528252);
         summaryColumns[1] = StringDecoder.GetString(-1383528240);
-        columns = summaryColumns;
-        PageCatalog.ConfigureColumns(SummaryTable, columns);
+        PageCatalog.ConfigureColumns(SummaryTable, summaryColumns);
         Database.Tables.Add(SummaryTable);
         DetailTable = new System.Data.DataTable(StringDecoder.GetString(-1383529872));
         string[] detailColumns = new string[3];
         detailColumns[0] = StringDecoder.GetString(-1383528252);
         detailColumns[1] = StringDecoder.GetString(-1383528155);
         detailColumns[2] = StringDecoder.GetString(-1383528310);
-        columns = detailColumns;
-        PageCatalog.ConfigureColumns(DetailTable, columns);
+        PageCatalog.ConfigureColumns(DetailTable, detailColumns);
         Database.Tables.Add(DetailTable);
     }
     /// <summary>
@@ -213,30 +209,29 @@ public sealed class PageCatalog : System.Windows.Forms.Form
             // leave a string column with no default.
             int typeCode = System.Convert.ToUInt16(parts[1]);
             string caption;
-            int kind = typeCode;
-            switch (kind)
+            switch (typeCode)
             {
                 case 0:
-                    column.MaxLength = (int) System.Convert.ToUInt16(parts[2]);
-                    column.DefaultValue = (object) string.Empty;
+                    column.MaxLength = System.Convert.ToUInt16(parts[2]);
+                    column.DefaultValue = string.Empty;
                     break;
                 case 1:
                     column.DataType = typeof(System.DateTime);
                     // DateTime.Now is read once, when the column is made. Every new row gets that
                     // same time, not its own insertion time.
-                    column.DefaultValue = (object) System.DateTime.Now;
+                    column.DefaultValue = System.DateTime.Now;
                     break;
                 case 2:
                     column.DataType = typeof(double);
-                    column.DefaultValue = (object) 0;
+                    column.DefaultValue = 0;
                     break;
                 case 3:
                     column.DataType = typeof(short);
-                    column.DefaultValue = (object) (short) 0;
+                    column.DefaultValue = (short) 0;
                     break;
                 case 4:
                     column.DataType = typeof(int);
-                    column.DefaultValue = (object) 0;
+                    column.DefaultValue = 0;
                     break;
             }
             // The default caption keeps the first character and lower-cases the rest, e.g. "NAME"
@@ -249,11 +244,11 @@ public sealed class PageCatalog : System.Windows.Forms.Form
             // An empty fifth field keeps the type's default; a non-empty one is assigned as a
             // string.
             if (parts.Length > 4 && parts[4] != string.Empty) {
-                column.DefaultValue = (object) parts[4];
+                column.DefaultValue = parts[4];
             }
             if (parts.Length > 5) {
-                // TrimStart with an empty array removes leading white space.
-                column.Expression = parts[5].TrimStart(new char[0]);
+                // TrimStart with no characters removes leading white space.
+                column.Expression = parts[5].TrimStart();
             }
         }
     }
@@ -294,7 +289,7 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         this.InitializeData();
         // Computed with a null folder at start-up and loaded only if non-empty. Unlike
         // OnOpenClick, a read failure here is not caught, and the form is not built.
-        CurrentFilePath = CatalogPath.ForFolder((string) null, StringDecoder.GetString(-1383527661));
+        CurrentFilePath = CatalogPath.ForFolder(null, StringDecoder.GetString(-1383527661));
         if (CurrentFilePath != string.Empty) {
             Database.Clear();
             ReadCatalog(CurrentFilePath);
@@ -312,22 +307,22 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         try
         {
             System.Drawing.Image previous = pictureBox.Image;
-            pictureBox.Image = (System.Drawing.Image) null;
+            pictureBox.Image = null;
             if (previous != null) {
                 previous.Dispose();
             }
             pictureBox.SizeMode = System.Windows.Forms.PictureBoxSizeMode.CenterImage;
             if (System.IO.File.Exists(path)) {
-                System.Drawing.Bitmap original = (System.Drawing.Bitmap) (object) System.Drawing.Image.FromFile(path);
+                System.Drawing.Bitmap original = (System.Drawing.Bitmap) System.Drawing.Image.FromFile(path);
                 // Only a positive adjustment passes the image through GammaCorrection.Apply.
                 if (adjustment > 0) {
-                    original = GammaCorrection.Apply((System.Drawing.Image) original, adjustment);
+                    original = GammaCorrection.Apply(original, adjustment);
                 }
                 System.Drawing.Bitmap display;
                 System.Drawing.Graphics graphics;
                 double scale, heightRatio;
-                double widthRatio = (double) original.Width / (double) pictureBox.Width;
-                heightRatio = (double) original.Height / (double) pictureBox.Height;
+                double widthRatio = (double) original.Width / pictureBox.Width;
+                heightRatio = (double) original.Height / pictureBox.Height;
                 // The larger ratio is used so both sides fit. A 4000x3000 image in an 800x400 box
                 // gives ratios 5 and 7.5, scale 7.5, output 533x400.
                 if (widthRatio > 1 || heightRatio > 1) {
@@ -336,27 +331,27 @@ public sealed class PageCatalog : System.Windows.Forms.Form
                     } else {
                         scale = heightRatio;
                     }
-                    display = new System.Drawing.Bitmap((int) ((double) original.Width / scale), (int) ((double) original.Height / scale));
-                    display.SetResolution((float) original.HorizontalResolution, (float) original.VerticalResolution);
-                    graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image) display);
+                    display = new System.Drawing.Bitmap((int) (original.Width / scale), (int) (original.Height / scale));
+                    display.SetResolution(original.HorizontalResolution, original.VerticalResolution);
+                    graphics = System.Drawing.Graphics.FromImage(display);
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                    graphics.DrawImage((System.Drawing.Image) original, new System.Drawing.Rectangle(0, 0, (int) ((double) original.Width / scale), (int) ((double) original.Height / scale)), 0, 0, original.Width, original.Height, System.Drawing.GraphicsUnit.Pixel);
+                    graphics.DrawImage(original, new System.Drawing.Rectangle(0, 0, (int) (original.Width / scale), (int) (original.Height / scale)), 0, 0, original.Width, original.Height, System.Drawing.GraphicsUnit.Pixel);
                     graphics.Dispose();
                 } else {
                     // Images that already fit keep their size, and CenterImage centres them.
                     display = new System.Drawing.Bitmap(original.Width, original.Height);
-                    display.SetResolution((float) original.HorizontalResolution, (float) original.VerticalResolution);
-                    graphics = System.Drawing.Graphics.FromImage((System.Drawing.Image) display);
+                    display.SetResolution(original.HorizontalResolution, original.VerticalResolution);
+                    graphics = System.Drawing.Graphics.FromImage(display);
                     graphics.InterpolationMode = System.Drawing.Drawing2D.InterpolationMode.HighQualityBicubic;
-                    graphics.DrawImage((System.Drawing.Image) original, new System.Drawing.Rectangle(0, 0, original.Width, original.Height), 0, 0, original.Width, original.Height, System.Drawing.GraphicsUnit.Pixel);
+                    graphics.DrawImage(original, new System.Drawing.Rectangle(0, 0, original.Width, original.Height), 0, 0, original.Width, original.Height, System.Drawing.GraphicsUnit.Pixel);
                     graphics.Dispose();
                 }
                 // Drawing into a new bitmap lets the original be disposed, which releases the lock
                 // Image.FromFile keeps on the file.
                 original.Dispose();
-                pictureBox.Image = (System.Drawing.Image) display;
+                pictureBox.Image = display;
             } else {
-                pictureBox.Image = (System.Drawing.Image) null;
+                pictureBox.Image = null;
             }
         }
         catch
@@ -389,23 +384,21 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         menuStrip.SuspendLayout();
         backgroundPanel.SuspendLayout();
         SuspendLayout();
-        System.Windows.Forms.ToolStripItemCollection menuItems = this.menuStrip.Items;
         System.Windows.Forms.ToolStripItem[] menuEntries = new System.Windows.Forms.ToolStripItem[2];
         menuEntries[0] = this.fileMenuItem;
         menuEntries[1] = this.toolsMenuItem;
-        menuItems.AddRange(menuEntries);
+        this.menuStrip.Items.AddRange(menuEntries);
         menuStrip.Location = new System.Drawing.Point(0, 0);
         menuStrip.Name = StringDecoder.GetString(-1383528132);
         menuStrip.Size = new System.Drawing.Size(680, 24);
         menuStrip.TabIndex = 3;
-        System.Windows.Forms.ToolStripItemCollection fileItems = fileMenuItem.DropDownItems;
         System.Windows.Forms.ToolStripItem[] fileEntries = new System.Windows.Forms.ToolStripItem[5];
         fileEntries[0] = openMenuItem;
         fileEntries[1] = createMenuItem;
         fileEntries[2] = updateMenuItem;
         fileEntries[3] = fileSeparator;
         fileEntries[4] = exitMenuItem;
-        fileItems.AddRange(fileEntries);
+        fileMenuItem.DropDownItems.AddRange(fileEntries);
         fileMenuItem.Name = StringDecoder.GetString(-1383528179);
         fileMenuItem.Size = new System.Drawing.Size(56, 20);
         fileMenuItem.Text = StringDecoder.GetString(-1383529973);
@@ -430,11 +423,10 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         exitMenuItem.Size = new System.Drawing.Size(153, 22);
         exitMenuItem.Text = StringDecoder.GetString(-1383526725);
         exitMenuItem.Click += new System.EventHandler(OnExitClick);
-        System.Windows.Forms.ToolStripItemCollection toolsItems = toolsMenuItem.DropDownItems;
         System.Windows.Forms.ToolStripItem[] toolsEntries = new System.Windows.Forms.ToolStripItem[2];
         toolsEntries[0] = slideshowMenuItem;
         toolsEntries[1] = this.printMenuItem;
-        toolsItems.AddRange(toolsEntries);
+        toolsMenuItem.DropDownItems.AddRange(toolsEntries);
         toolsMenuItem.Name = StringDecoder.GetString(-1383526780);
         toolsMenuItem.Size = new System.Drawing.Size(56, 20);
         toolsMenuItem.Text = StringDecoder.GetString(-1383526757);
@@ -455,11 +447,11 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         folderBrowserDialog.RootFolder = System.Environment.SpecialFolder.MyComputer;
         folderBrowserDialog.ShowNewFolderButton = false;
         backgroundPanel.Anchor = System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left | System.Windows.Forms.AnchorStyles.Right;
-        backgroundPanel.BackgroundImage = (System.Drawing.Image) ResourceStrings.Background();
+        backgroundPanel.BackgroundImage = ResourceStrings.Background();
         backgroundPanel.BackgroundImageLayout = System.Windows.Forms.ImageLayout.Stretch;
-        backgroundPanel.Controls.Add((System.Windows.Forms.Control) footerLabel);
-        backgroundPanel.Controls.Add((System.Windows.Forms.Control) pathLabel);
-        backgroundPanel.Controls.Add((System.Windows.Forms.Control) titleLabel);
+        backgroundPanel.Controls.Add(footerLabel);
+        backgroundPanel.Controls.Add(pathLabel);
+        backgroundPanel.Controls.Add(titleLabel);
         backgroundPanel.Location = new System.Drawing.Point(0, 24);
         backgroundPanel.Name = StringDecoder.GetString(-1383526442);
         backgroundPanel.Size = new System.Drawing.Size(687, 349);

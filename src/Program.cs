@@ -10,6 +10,6 @@ internal static class Program {
         System.Windows.Forms.Application.EnableVisualStyles();
         // Must be called before any form is created.
         System.Windows.Forms.Application.SetCompatibleTextRenderingDefault(false);
-        System.Windows.Forms.Application.Run((System.Windows.Forms.Form) new PageCatalog());
+        System.Windows.Forms.Application.Run(new PageCatalog());
     }
 }
