@@ -49,18 +49,18 @@ public sealed class PageCatalog : System.Windows.Forms.Form
         int separatorIndex = SelectedFolder.LastIndexOf(StringDecoder.GetString(-1383529832));
         string folderName = SelectedFolder.Substring(separatorIndex + 1);
         CurrentFilePath = SelectedFolder + StringDecoder.GetString(-1383529832) + folderName + StringDecoder.GetString(-1383527661);
+        // Cleared first, as in Open and Update, so rows of a catalogue loaded before are neither
+        // merged with the one read here nor saved into the new one.
+        Database.Clear();
         // An existing catalogue is loaded, never rebuilt, so Create does not overwrite it.
         if (System.IO.File.Exists(CurrentFilePath)) {
-            Database.Clear();
             ReadCatalog(CurrentFilePath);
             pathLabel.Text = CurrentFilePath;
             AlertForm.Show(StringDecoder.GetString(-1383527602));
             return;
         }
         // The tree nodes are only a by-product. BuildTree's real output is the rows added through
-        // FileView, which WriteXml then saves. Cleared first, as in Open and Update, so rows of a
-        // catalogue loaded before are not saved into the new one.
-        Database.Clear();
+        // FileView, which WriteXml then saves.
         System.Windows.Forms.TreeNode rootNode = new System.Windows.Forms.TreeNode(SelectedFolder);
         this.BuildTree(SelectedFolder, rootNode);
         Database.WriteXml(CurrentFilePath);
